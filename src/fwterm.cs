@@ -1,8 +1,76 @@
 using System;
+using System.IO.Ports;
+using System.Management;
+using System.Reflection;
+using System.Text;
+using System.Text.RegularExpressions;
+using System.Threading;
 using System.Windows.Forms;
 
 namespace wTerm {
 	public partial class fwterm : global::System.Windows.Forms.Form {
+
+		#region Fields
+
+		private Led GreenLED1, GreenLED2, GreenLED3;  // LEDs of the PS, RT and Raw RDS loggers
+		private ComForm comForm = new ComForm();
+		private Settings settings;
+		private SerialPort mPort = new SerialPort();
+		private ManagementEventWatcher w;
+		private SaveFileDialog PS_RDS = new SaveFileDialog();
+		private SaveFileDialog RT_RDS = new SaveFileDialog();
+		private SaveFileDialog Raw_RDS = new SaveFileDialog();
+
+		private int Run;
+		private bool Connected;
+		private bool usbtest;
+		private bool PS_Log_Enabled, RT_Log_Enabled, Raw_Log_Enabled;
+		private bool PS_Log_File_Name_Changed, RT_Log_File_Name_Changed, Raw_Log_File_Name_Changed;
+		private string format = "yyyy-MM-dd HH:mm:ss  ";  // time stamp that starts each log line
+
+		private string Received_s = "";  // part of a line that the port has not finished yet
+		private string ShowReceived_s = "";
+		private byte[] UART_data = new byte[8];
+		private int RDS_Error;
+		private int[] GroupCount = new int[16];
+		private int RDS_Sync_Status, RDS_Sync_Status_timed_out;
+		private int PTYN_Sync_Status, PTYN_Sync_Status_timed_out;
+		private int AID_Sync_Status, AID_Sync_Status_timed_out;
+		private byte[] PS_temp = new byte[8];
+		private int PS_segments;  // PS segments received since the last complete name
+		private string PS_logged = "";
+		private byte[] RT_temp = new byte[64];
+		private int RT_AB = -1;  // text A/B flag of RT_temp
+		private int RT_segments;  // RadioText segments received since the last complete text
+		private string RT_logged = "";
+		private byte[] PTYN = new byte[8];
+		private string[] af_array = new string[25];
+		private int AF_index, AF_count;
+		private int RTP_group = -1;  // group (type * 2 + version) that carries RT+, announced in 3A
+		private int[] RTP_tag1 = new int[3];
+		private int[] RTP_tag2 = new int[3];
+		private int RTP_toggle_bit, RTP_run_bit;
+		private long ODA_count;
+
+		#endregion
+
+		public fwterm()
+		{
+			InitializeComponent();
+			GreenLED1 = new Led(pictureBox1);
+			GreenLED2 = new Led(pictureBox2);
+			GreenLED3 = new Led(pictureBox3);
+
+			// read Default Options .ini file of the last session
+			settings = Settings.Load();
+			PS_RDS.FileName = settings.PS_path;
+			RT_RDS.FileName = settings.RT_path;
+			Raw_RDS.FileName = settings.Raw_path;
+			if (settings.Port != "") {
+				mPort.PortName = settings.Port;
+				mPort.BaudRate = settings.Baud;
+			}
+		}
 
 		#region Methods
 
@@ -266,7 +334,7 @@ namespace wTerm {
 
             for (i = 0; i < tag_length; i++)
                 tag[i] = RT_temp[i + start_char];
-            RTPTag1_Text.Text = System.Text.Encoding.ASCII.GetString(tag).Replace('\r', ' ');
+            RTPTag1_Text.Text = System.Text.Encoding.ASCII.GetString(tag, 0, tag_length).Replace('\r', ' ');
         }
 
 		private void Show_RTP2(int[] data)
@@ -485,7 +553,7 @@ namespace wTerm {
 
             for (i = 0; i < tag_length; i++)
                 tag[i] = RT_temp[i + start_char];
-            RTPTag2_Text.Text = System.Text.Encoding.ASCII.GetString(tag).Replace('\r', ' ');
+            RTPTag2_Text.Text = System.Text.Encoding.ASCII.GetString(tag, 0, tag_length).Replace('\r', ' ');
         }
 
 		private void Group4A()
@@ -760,6 +828,260 @@ namespace wTerm {
 			}
 		}
 
+		private void ConnectPort()
+		{
+			//
+			//   opens the port chosen in Settings > Com Port
+			//
+			try {
+				mPort.Open();
+			} catch (Exception ex) {
+				MessageBox.Show(ex.Message, "Warning", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+				return;
+			}
+			mPort.DataReceived += DataReceived;
+			timer1.Enabled = true;
+			if (Type.GetType("Mono.Runtime") != null) {
+				// Mono never raises DataReceived: poll the port while it is open
+				Thread reader = new Thread(ReadPort);
+				reader.IsBackground = true;
+				reader.Start();
+			}
+		}
+
+		private void ReadPort()
+		{
+			try {
+				while (mPort.IsOpen) {
+					if (mPort.BytesToRead > 0)
+						DataReceived(mPort, null);
+					else
+						Thread.Sleep(20);
+				}
+			} catch (Exception) {
+				// the port was closed or failed
+			}
+		}
+
+		private void DataReceived(object sender, SerialDataReceivedEventArgs e)
+		{
+			//
+			//   one RDS group a line: hands each complete line to the UI thread
+			//
+			Received_s += mPort.ReadExisting();
+			int end;
+			while ((end = Received_s.IndexOf('\n')) >= 0) {
+				BeginInvoke(new Action<string>(ShowReceived), Received_s.Substring(0, end).TrimEnd('\r'));
+				Received_s = Received_s.Substring(end + 1);
+			}
+		}
+
+		private void ShowReceived(string line)
+		{
+			//
+			//   decodes one RDS group, blocks A B C D as "54A8 0408 E0CD 4142"
+			//
+			if (!Regex.IsMatch(line, "^[0-9A-Fa-f]{4}( [0-9A-Fa-f]{4}){3}$")) {
+				RDS_Error++;
+				return;
+			}
+			ShowReceived_s = line;
+			for (int i = 0; i < 8; i++)
+				UART_data[i] = Convert.ToByte(line.Substring(i / 2 * 5 + i % 2 * 2, 2), 16);
+			int A = UART_data[0] << 8 | UART_data[1];
+			int B = UART_data[2] << 8 | UART_data[3];
+			int C = UART_data[4] << 8 | UART_data[5];
+			int D = UART_data[6] << 8 | UART_data[7];
+			byte group = (byte)(B >> 12);
+			bool versionA = (B & 0x800) == 0;
+
+			RDS_Sync_Status = 6;  // 3 s of tmrRdsSync
+			RDS_Sync_Status_timed_out = 0;
+			GroupCount[group]++;
+			if (Run == 1) {
+				string[] groupLines = new string[16];
+				for (int i = 0; i < 16; i++)
+					groupLines[i] = i.ToString("00") + ": " + GroupCount[i];
+				this.Groups.Lines = groupLines;
+				PI.Text = A.ToString("X4");
+				if (rBDSNorthAmericaToolStripMenuItem.Checked)
+					Show_Call(A);
+				else
+					this.CallLetter.Text = "    ";
+				TP.Text = (B & 0x400) != 0 ? "ON" : "OFF";
+				PTY_show((byte)(B >> 5 & 31));
+			}
+
+			switch (group) {
+				case 0:
+					Group0AB(B);
+					break;
+				case 2:
+					Group2AB(B);
+					break;
+				case 3:
+					if (versionA && D == 0x4BD7) {  // RadioText+ and the group that carries it
+						RTP_group = B & 0x1F;
+						AID_Sync_Status = 15;
+						AID_Sync_Status_timed_out = 0;
+					}
+					break;
+				case 4:
+					if (versionA)
+						Group4A();
+					break;
+				case 10:
+					if (versionA) {
+						Group10A();
+						PTYN_Sync_Status = 15;
+						PTYN_Sync_Status_timed_out = 0;
+					}
+					break;
+			}
+			if (B >> 11 == RTP_group)
+				parse_RTP_packet(B, C, D);
+			Suspend_Recalc(true);
+			try {
+				Process_ODA(group);
+			} finally {
+				Suspend_Recalc(false);
+			}
+		}
+
+		private void Suspend_Recalc(bool suspend)
+		{
+			// Mono lays out all of a text box's text again at each change, too slowly for the many
+			// changes Process_ODA makes a group: under Mono, ODA and RawRds lay out once a group
+			if (Type.GetType("Mono.Runtime") == null)
+				return;
+			Type document = typeof(TextBoxBase).Assembly.GetType("System.Windows.Forms.Document");
+			foreach (TextBoxBase box in new TextBoxBase[] { ODA, RawRds }) {
+				object doc = typeof(TextBoxBase).GetField("document", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box);
+				if (suspend)
+					document.GetMethod("SuspendRecalc", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(doc, null);
+				else
+					document.GetMethod("ResumeRecalc", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(doc, new object[] { true });
+			}
+		}
+
+		private void Group0AB(int B)
+		{
+			//
+			//   group 0A/0B: PS segment, TA, MS, one DI bit; 0A also carries two AF codes
+			//
+			int c = B & 3;
+			PS_temp[2 * c] = UART_data[6];
+			PS_temp[2 * c + 1] = UART_data[7];
+			if (Run == 1) {
+				PS.Text = Encoding.ASCII.GetString(PS_temp);
+				TA.Text = (B & 0x10) != 0 ? "ON" : "OFF";
+				this.MS.Text = (B & 8) != 0 ? "Music" : "Speech";
+				if (c == 3)  // segment 3 carries d0, the stereo bit
+					DI.Text = (B & 4) != 0 ? "Stereo" : "Mono";
+			}
+			if ((B & 0x800) == 0) {
+				Show_AF(UART_data[4]);
+				if (UART_data[4] != 250)  // 250: an LF/MF frequency follows
+					Show_AF(UART_data[5]);
+			}
+
+			PS_segments |= 1 << c;
+			if (PS_segments == 15) {
+				PS_segments = 0;
+				string name = Encoding.ASCII.GetString(PS_temp);
+				if (PS_Log_Enabled && name != PS_logged) {
+					Write_Log(PS_RDS.FileName, "PSRDS.txt", "PS Log file:", name);
+					PS_logged = name;
+				}
+			}
+		}
+
+		private void Show_AF(byte code)
+		{
+			if (code >= 224 && code <= 249) {  // number of AFs that follow
+				if (Run == 1)
+					tbAfCount.Text = (code - 224).ToString();
+			} else if (code >= 1 && code <= 204) {
+				string f = (87.5 + code * 0.1).ToString("0.0");
+				if (AF_count < 25 && Array.IndexOf(af_array, f) < 0) {
+					af_array[AF_count] = f;
+					if (Run == 1)
+						this.Controls.Find("tbAF" + AF_count, true)[0].Text = f;
+					AF_count++;
+				}
+			}
+		}
+
+		private void Group2AB(int B)
+		{
+			//
+			//   group 2A/2B: RadioText segment; a new A/B flag starts a new text
+			//
+			int flag = (B & 0x10) >> 4;
+			if (flag != RT_AB) {
+				RT_AB = flag;
+				RT_segments = 0;
+				for (int i = 0; i < 64; i++)
+					RT_temp[i] = 32;
+			}
+			int n = (B & 0x800) == 0 ? 4 : 2;  // characters a segment: 2A C and D, 2B D
+			int s = B & 15;
+			Array.Copy(UART_data, 8 - n, RT_temp, n * s, n);
+			RT_segments |= 1 << s;
+
+			int end = Array.IndexOf(RT_temp, (byte)13);
+			string text = Encoding.ASCII.GetString(RT_temp, 0, end < 0 ? 16 * n : end);
+			if (Run == 1) {
+				Radiotext.Text = text;
+				RadiotextAB_label.Text = flag == 1 ? "B" : "A";
+			}
+			int all = (1 << (end < 0 ? 16 : end / n + 1)) - 1;  // segments up to the end marker
+			if ((RT_segments & all) == all) {
+				RT_segments = 0;
+				if (RT_Log_Enabled && text != RT_logged) {
+					Write_Log(RT_RDS.FileName, "RTRDS.txt", "RT Log file:", text);
+					RT_logged = text;
+				}
+			}
+		}
+
+		private void Write_Log(string logPath, string fileName, string header, string text)
+		{
+			// --->  logPath string validation, as for the raw log in Process_ODA
+			if (!System.IO.Directory.Exists(System.IO.Path.GetDirectoryName(logPath))) {
+				logPath = System.Environment.GetFolderPath(System.Environment.SpecialFolder.Desktop) + @"\" + fileName;
+			}
+			if (!System.IO.File.Exists(logPath)) {
+				using (var tw = System.IO.File.CreateText(logPath)) {
+					tw.WriteLine(header);
+				}
+			}
+			using (var tw = System.IO.File.AppendText(logPath)) {
+				tw.Write(DateTime.Now.ToString(format) + text + "\r\n");
+			}
+		}
+
+		private void SaveSettings()
+		{
+			settings.RBDS = rBDSNorthAmericaToolStripMenuItem.Checked;
+			settings.LogPS = logPSToolStripMenuItem.Checked;
+			settings.LogRT = logRTToolStripMenuItem.Checked;
+			settings.LogRaw = logRawRDSToolStripMenuItem.Checked;
+			settings.Port = mPort.PortName;
+			settings.Baud = mPort.BaudRate;
+			settings.Save();
+		}
+
+		public class PortSortKey
+		{
+			public int Number(string portName)
+			{
+				// the trailing number of the port's name, so that COM10 comes after COM9
+				Match number = Regex.Match(portName, @"\d+$");
+				return number.Success ? int.Parse(number.Value) : 0;
+			}
+		}
+
 		#endregion
 
 		#region Event Handlers
@@ -982,8 +1304,8 @@ namespace wTerm {
 				for (i = 0; i < 16; i++) {
 					GroupCount[i] = 0;
 					groupLines[i] = i.ToString("00") + ": 0";
-					this.Groups.Lines = groupLines;
 				}
+				this.Groups.Lines = groupLines;
 			} catch (Exception ss) {
 				MessageBox.Show("GroupCount Exception:" + ss.ToString());
 			}
@@ -1053,7 +1375,7 @@ namespace wTerm {
 			GroupFilter14.Checked = true;
 			GroupFilter15.Checked = true;
 
-			Groups.Lines = new string [16];
+			Groups.Text = new string ('\n', 15);
 			for (int i = 0; i < 16; i++) {
 				Groups.Lines [i] = i.ToString();
 			}
