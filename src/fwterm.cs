@@ -895,6 +895,10 @@ namespace wTerm {
 			byte group = (byte)(B >> 12);
 			bool versionA = (B & 0x800) == 0;
 
+			if (RDS_Sync_Status == 0) {  // the signal was lost and the display cleared: names and texts start again
+				PS_segments = 0;
+				RT_segments = 0;
+			}
 			RDS_Sync_Status = 6;  // 3 s of tmrRdsSync
 			RDS_Sync_Status_timed_out = 0;
 			GroupCount[group]++;
@@ -985,13 +989,15 @@ namespace wTerm {
 					Show_AF(UART_data[5]);
 			}
 
+			if (c == 0)  // a name is complete with the four segments of one cycle
+				PS_segments = 0;
 			PS_segments |= 1 << c;
 			if (PS_segments == 15) {
-				PS_segments = 0;
 				string name = Encoding.ASCII.GetString(PS_temp);
-				if (PS_Log_Enabled && name != PS_logged) {
+				if (PS_Log_Enabled && (name != PS_logged || PS_Log_File_Name_Changed)) {
 					Write_Log(PS_RDS.FileName, "PSRDS.txt", "PS Log file:", name);
 					PS_logged = name;
+					PS_Log_File_Name_Changed = false;
 				}
 			}
 		}
@@ -1027,6 +1033,8 @@ namespace wTerm {
 			int n = (B & 0x800) == 0 ? 4 : 2;  // characters a segment: 2A C and D, 2B D
 			int s = B & 15;
 			Array.Copy(UART_data, 8 - n, RT_temp, n * s, n);
+			if (s == 0)
+				RT_segments = 0;
 			RT_segments |= 1 << s;
 
 			int end = Array.IndexOf(RT_temp, (byte)13);
@@ -1037,10 +1045,10 @@ namespace wTerm {
 			}
 			int all = (1 << (end < 0 ? 16 : end / n + 1)) - 1;  // segments up to the end marker
 			if ((RT_segments & all) == all) {
-				RT_segments = 0;
-				if (RT_Log_Enabled && text != RT_logged) {
+				if (RT_Log_Enabled && (text != RT_logged || RT_Log_File_Name_Changed)) {
 					Write_Log(RT_RDS.FileName, "RTRDS.txt", "RT Log file:", text);
 					RT_logged = text;
+					RT_Log_File_Name_Changed = false;
 				}
 			}
 		}
@@ -1322,6 +1330,8 @@ namespace wTerm {
 			// Raw RDS
 			RawRds.Text = "";
 			RawRds.Text = "";
+			PS_segments = 0;
+			RT_segments = 0;
 		}
 
 		private void fwterm_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)

@@ -18,6 +18,10 @@ namespace wTerm.Tests
 			string path = Path.Combine(dir, "ps.txt");
 			Get<SaveFileDialog>("PS_RDS").FileName = path;
 			Click("btnLogPS_Click");
+			Feed(PS0);
+			Click("CLEAR_button_Click");
+			Feed(PS1, PS2, PS3);
+			Assert.IsFalse(File.Exists(path), "a name cleared halfway is not complete");
 			Feed(PS0, PS1, PS2, PS3, PS0, PS1, PS2, PS3);
 			Feed(ZenRock);
 			Click("btnLogPS_Click");
@@ -27,6 +31,19 @@ namespace wTerm.Tests
 			Assert.AreEqual("PS Log file:", lines[0]);
 			StringAssert.IsMatch(Stamp + "KZEN FM $", lines[1]);
 			StringAssert.IsMatch(Stamp + "ZEN ROCK$", lines[2]);
+		}
+
+		[Test]
+		public void SaveLogAsSendsTheNextNameToTheChosenFile()
+		{
+			Click("btnLogPS_Click");
+			Get<SaveFileDialog>("PS_RDS").FileName = Path.Combine(dir, "ps.txt");
+			Feed(PS0, PS1, PS2, PS3);
+			string path = Path.Combine(dir, "ps2.txt");
+			Get<SaveFileDialog>("PS_RDS").FileName = path;
+			Set("PS_Log_File_Name_Changed", true);
+			Feed(PS0, PS1, PS2, PS3);
+			StringAssert.IsMatch(Stamp + "KZEN FM $", File.ReadAllLines(path)[1]);
 		}
 
 		[Test]
