@@ -37,11 +37,11 @@ namespace wTerm {
 		private int PTYN_Sync_Status, PTYN_Sync_Status_timed_out;
 		private int AID_Sync_Status, AID_Sync_Status_timed_out;
 		private byte[] PS_temp = new byte[8];
-		private int PS_segments;  // PS segments received since the last complete name
+		private int PS_segments;  // PS segments received in this cycle (since segment 0)
 		private string PS_logged = "";
 		private byte[] RT_temp = new byte[64];
 		private int RT_AB = -1;  // text A/B flag of RT_temp
-		private int RT_segments;  // RadioText segments received since the last complete text
+		private int RT_segments;  // RadioText segments received in this cycle (since segment 0)
 		private string RT_logged = "";
 		private byte[] PTYN = new byte[8];
 		private string[] af_array = new string[25];
