@@ -1355,9 +1355,10 @@ namespace wTerm {
 		{
 			try {
 				mPort.DiscardInBuffer();
-				mPort.Dispose();
 			} catch (Exception ex) {
 				System.Windows.Forms.MessageBox.Show(ex.Message, "Warning", System.Windows.Forms.MessageBoxButtons.OKCancel, System.Windows.Forms.MessageBoxIcon.Warning);
+			} finally {
+				mPort.Dispose();
 			}
 		}
 

@@ -1,4 +1,5 @@
 using System;
+using System.IO.Ports;
 using System.Windows.Forms;
 using NUnit.Framework;
 
@@ -146,6 +147,25 @@ namespace wTerm.Tests
 			Click("btnConnect_Click");
 			Assert.AreEqual("CONNECT", Text("btnConnect"));
 			Assert.IsFalse(Get<System.IO.Ports.SerialPort>("mPort").IsOpen);
+		}
+
+		[Test]
+		public void UnpluggedReceiverPortClosesForTheNextConnect()
+		{
+			SerialPort port = Get<SerialPort>("mPort");
+			port.PortName = OpenReceiver();
+			Click("btnConnect_Click");
+			Unplug();
+			WhileOpen(() => Application.OpenForms[Application.OpenForms.Count - 1].Close());
+			Call("CloseSerialOnExit");
+			Assert.IsFalse(port.IsOpen);
+			port.PortName = OpenReceiver();
+			Set("usbtest", true);
+			Click("tmrCheckComPorts_Tick");
+			Click("btnConnect_Click");
+			Send(PS0 + "\r\n" + PS1 + "\r\n");
+			WaitFor(() => Text("PS") == "KZEN    ");
+			Assert.AreEqual("KZEN    ", Text("PS"));
 		}
 
 		[Test]

@@ -100,6 +100,18 @@ namespace wTerm.Tests
 			}
 		}
 
+		// answers, once, the dialog or message box that the next call opens, from within its modal loop
+		protected void WhileOpen(Action answer)
+		{
+			System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer();
+			timer.Interval = 100;
+			timer.Tick += delegate {
+				timer.Dispose();
+				answer();
+			};
+			timer.Start();
+		}
+
 		// a pseudo-terminal whose slave stands for the receiver's port (serial_lines.so preloaded)
 		protected string OpenReceiver()
 		{
@@ -107,6 +119,12 @@ namespace wTerm.Tests
 			grantpt(master);
 			unlockpt(master);
 			return Marshal.PtrToStringAnsi(ptsname(master));
+		}
+
+		protected void Unplug()
+		{
+			close(master);
+			master = -1;
 		}
 
 		protected void Send(string text)
