@@ -597,9 +597,9 @@ namespace wTerm
 			{
 				PS_RDS.Title = "Save PS log as";
 				PS_RDS.Filter = "Text files (*.txt)|*.txt|All files (*.*)|*.*";
-				PS_Log_File_Name_Changed = true;
                 if (PS_RDS.ShowDialog() == System.Windows.Forms.DialogResult.OK)
 				{
+					PS_Log_File_Name_Changed = true;
 					if (PS_RDS.FilterIndex == 1 && !PS_RDS.FileName.EndsWith(".txt"))
 					{
                         PS_RDS.FileName = PS_RDS.FileName + ".txt";
@@ -620,9 +620,9 @@ namespace wTerm
 			{
 				RT_RDS.Title = "Save RT log as";
 				RT_RDS.Filter = "Text files (*.txt)|*.txt|All files (*.*)|*.*";
-				RT_Log_File_Name_Changed = true;
                 if (RT_RDS.ShowDialog() == System.Windows.Forms.DialogResult.OK)
 				{
+					RT_Log_File_Name_Changed = true;
 					if (RT_RDS.FilterIndex == 1 && !RT_RDS.FileName.EndsWith(".txt"))
 					{
                         RT_RDS.FileName = RT_RDS.FileName + ".txt";

@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.IO.Ports;
+using System.Reflection;
 using System.Windows.Forms;
 using NUnit.Framework;
 
@@ -36,14 +37,39 @@ namespace wTerm.Tests
 		[Test]
 		public void SaveLogAsSendsTheNextNameToTheChosenFile()
 		{
+			SaveFileDialog dialog = Get<SaveFileDialog>("PS_RDS");
+			string first = Path.Combine(dir, "ps.txt"), chosen = Path.Combine(dir, "ps2.txt");
+			dialog.FileName = first;
 			Click("btnLogPS_Click");
-			Get<SaveFileDialog>("PS_RDS").FileName = Path.Combine(dir, "ps.txt");
 			Feed(PS0, PS1, PS2, PS3);
-			string path = Path.Combine(dir, "ps2.txt");
-			Get<SaveFileDialog>("PS_RDS").FileName = path;
-			Set("PS_Log_File_Name_Changed", true);
+			WhileOpen(delegate {
+				Feed(PS0, PS1, PS2, PS3);
+				Press(dialog, "cancelButton");
+			});
+			Click("savePSLogAsToolStripMenuItem_Click");
 			Feed(PS0, PS1, PS2, PS3);
-			StringAssert.IsMatch(Stamp + "KZEN FM $", File.ReadAllLines(path)[1]);
+			Assert.AreEqual(2, File.ReadAllLines(first).Length, "Cancel changes nothing");
+			WhileOpen(delegate {
+				Feed(PS0, PS1, PS2, PS3);
+				Dialog<ComboBox>(dialog, "fileNameComboBox").Text = chosen;
+				Press(dialog, "openSaveButton");
+			});
+			Click("savePSLogAsToolStripMenuItem_Click");
+			Assert.AreEqual(chosen, dialog.FileName);
+			Feed(PS0, PS1, PS2, PS3);
+			StringAssert.IsMatch(Stamp + "KZEN FM $", File.ReadAllLines(chosen)[1]);
+			Assert.AreEqual(2, File.ReadAllLines(first).Length);
+		}
+
+		// Mono's file dialog: its file name box and buttons
+		static T Dialog<T>(FileDialog dialog, string name)
+		{
+			return (T)typeof(FileDialog).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog);
+		}
+
+		static void Press(FileDialog dialog, string button)
+		{
+			Dialog<Button>(dialog, button).PerformClick();
 		}
 
 		[Test]
