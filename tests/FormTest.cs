@@ -33,8 +33,7 @@ namespace wTerm.Tests
 			form.Close();
 			form.Dispose();
 			if (master >= 0)
-				close(master);
-			master = -1;
+				Unplug();
 			Directory.Delete(dir, true);
 		}
 
