@@ -82,6 +82,7 @@ namespace wTerm
 				catch (Exception ex)
 				{
 					this.comPort.Text = "COM PORT: " + this.mPort.PortName;
+					this.baudRate.Text = "BAUD RATE: " + this.mPort.BaudRate;
 					MessageBox.Show(ex.Message.ToString(), "Warning", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 				}
 			}

@@ -606,6 +606,16 @@ namespace wTerm {
 			H = (byte)(H | X);
 			H = (byte)(H & 31);
 
+			if ((UART_data[7] & 1) == 1) {  // the LTO has a half hour: add it to the minutes
+				int minutes = H * 60 + M + ((UART_data[7] & 32) > 0 ? -30 : 30);
+				if (minutes < 0) {
+					minutes = minutes + 1440;
+					temp = temp - 1;
+				}
+				H = (byte)(minutes / 60);
+				M = (byte)(minutes % 60);
+			}
+
 			if (offset < 0) {
 				if (H >= 0 && H < OffSet) {
 					H = (byte)(H + 24);
@@ -1156,6 +1166,12 @@ namespace wTerm {
 				this.btnRun.Text = "PAUSE";
 				this.btnConnect.Text = "DISCONNECT";
 				ConnectPort();
+				if (!mPort.IsOpen) {  // the saved port could not be opened
+					Connected = false;
+					Run = 0;
+					this.btnRun.Text = "RUN";
+					this.btnConnect.Text = "CONNECT";
+				}
 				if (settings.LogPS) {
 					PS_Log_Enabled = true;
 				}
@@ -1395,7 +1411,7 @@ namespace wTerm {
 			for (int i = 0; i < 8; i++)
 				PS_temp [i] = 32;
 
-			btnRun.Text = "RUN";
+			btnRun.Text = Run == 1 ? "PAUSE" : "RUN";
 			CLEAR_button_Click(null, null);  // clears buffers and variables
 
 		}

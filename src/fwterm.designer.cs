@@ -643,9 +643,9 @@ namespace wTerm
 			{
 				Raw_RDS.Title = "Save Raw RDS log as";
 				Raw_RDS.Filter = "Text files (*.txt)|*.txt|All files (*.*)|*.*";
-				Raw_Log_File_Name_Changed = true;
                 if (Raw_RDS.ShowDialog() == System.Windows.Forms.DialogResult.OK)
 				{
+					Raw_Log_File_Name_Changed = true;
 					if (Raw_RDS.FilterIndex == 1 && !Raw_RDS.FileName.EndsWith(".txt"))
 					{
                         Raw_RDS.FileName = Raw_RDS.FileName + ".txt";

@@ -74,6 +74,12 @@ namespace wTerm.Tests
 			Feed("5279 44A1 DF92 E7AA");
 			Assert.AreEqual("9:30  (-05)", Text("TIME"));
 			Assert.AreEqual("12/11/2026", Text("DATE"));
+			Feed("5279 44A1 DF92 02A7");  // 00:10 UTC, offset -3:30
+			Assert.AreEqual("20:40  (-03)", Text("TIME"));
+			Assert.AreEqual("12/10/2026", Text("DATE"));
+			Feed("5279 44A1 DF93 7B4B");  // 23:45 UTC, offset +5:30
+			Assert.AreEqual("5:15  (05)", Text("TIME"));
+			Assert.AreEqual("12/12/2026", Text("DATE"));
 		}
 
 		[Test]
