@@ -128,7 +128,7 @@ namespace wTerm {
             this.btnLogPS = new System.Windows.Forms.Button();
             this.menuStrip1 = new System.Windows.Forms.MenuStrip();
             this.fileToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.saveSettingsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.saveRDSSnapshotToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.savePSLogAsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.saveRTLogAsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.saveRawRDSLogAsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -1513,7 +1513,7 @@ namespace wTerm {
             // fileToolStripMenuItem
             // 
             this.fileToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.saveSettingsToolStripMenuItem,
+            this.saveRDSSnapshotToolStripMenuItem,
             this.savePSLogAsToolStripMenuItem,
             this.saveRTLogAsToolStripMenuItem,
             this.saveRawRDSLogAsToolStripMenuItem,
@@ -1522,12 +1522,12 @@ namespace wTerm {
             this.fileToolStripMenuItem.Size = new System.Drawing.Size(37, 20);
             this.fileToolStripMenuItem.Text = "File";
             // 
-            // saveSettingsToolStripMenuItem
+            // saveRDSSnapshotToolStripMenuItem
             // 
-            this.saveSettingsToolStripMenuItem.Name = "saveSettingsToolStripMenuItem";
-            this.saveSettingsToolStripMenuItem.Size = new System.Drawing.Size(186, 22);
-            this.saveSettingsToolStripMenuItem.Text = "Save RDS Snapshot";
-            this.saveSettingsToolStripMenuItem.Click += new System.EventHandler(this.saveSettingsToolStripMenuItem_Click);
+            this.saveRDSSnapshotToolStripMenuItem.Name = "saveRDSSnapshotToolStripMenuItem";
+            this.saveRDSSnapshotToolStripMenuItem.Size = new System.Drawing.Size(186, 22);
+            this.saveRDSSnapshotToolStripMenuItem.Text = "Save RDS Snapshot";
+            this.saveRDSSnapshotToolStripMenuItem.Click += new System.EventHandler(this.saveRDSSnapshotToolStripMenuItem_Click);
             // 
             // savePSLogAsToolStripMenuItem
             // 
@@ -1932,7 +1932,7 @@ namespace wTerm {
         private System.Windows.Forms.Button btnLogPS;
         private System.Windows.Forms.MenuStrip menuStrip1;
         private System.Windows.Forms.ToolStripMenuItem fileToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem saveSettingsToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem saveRDSSnapshotToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem savePSLogAsToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem saveRTLogAsToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem saveRawRDSLogAsToolStripMenuItem;

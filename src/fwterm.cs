@@ -1416,7 +1416,7 @@ namespace wTerm {
 
 		}
 
-		private void saveSettingsToolStripMenuItem_Click(object sender, System.EventArgs e)
+		private void saveRDSSnapshotToolStripMenuItem_Click(object sender, System.EventArgs e)
 		{
 			//
 			//   Save diagnostics to text file
