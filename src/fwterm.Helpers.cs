@@ -496,9 +496,9 @@ namespace wTerm
 
 		private void tmrCheckComPorts_Tick(object sender, EventArgs e)
 		{
-			if (usbtest)
+			if (usbWasRemoved)
 			{
-				usbtest = false;
+				usbWasRemoved = false;
 				btnConnect.Text = "CONNECT";
 				comPort.Text = "COM PORT: None ";
 				timer1.Enabled = false;
@@ -526,23 +526,23 @@ namespace wTerm
 				wqlEventQuery.EventClassName = "__InstanceDeletionEvent";
 				wqlEventQuery.WithinInterval = new TimeSpan(0, 0, 1);
 				wqlEventQuery.Condition = "TargetInstance ISA 'Win32_SerialPort'";
-                this.w = new System.Management.ManagementEventWatcher(managementScope, wqlEventQuery);
-				this.w.EventArrived += new System.Management.EventArrivedEventHandler(USBRemoved);
-                this.w.Start();
+                this.usbWatcher = new System.Management.ManagementEventWatcher(managementScope, wqlEventQuery);
+				this.usbWatcher.EventArrived += new System.Management.EventArrivedEventHandler(USBRemoved);
+                this.usbWatcher.Start();
             }
 			catch (Exception ex)
 			{
 				MessageBox.Show(ex.Message);
-				if (w != null)
+				if (usbWatcher != null)
 				{
-                    this.w.Stop();
+                    this.usbWatcher.Stop();
                 }
             }
 		}
 
         public void USBRemoved(object sender, System.Management.EventArrivedEventArgs e)
 		{
-			usbtest = true;
+			usbWasRemoved = true;
 			MessageBox.Show("USB device is removed. ", "Connection Failed", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
 			if (this.mPort.IsOpen)
 			{

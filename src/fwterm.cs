@@ -16,14 +16,14 @@ namespace wTerm {
 		private ComForm comForm = new ComForm();
 		private Settings settings;
 		private SerialPort mPort = new SerialPort();
-		private ManagementEventWatcher w;
+		private ManagementEventWatcher usbWatcher;
 		private SaveFileDialog PS_RDS = new SaveFileDialog();
 		private SaveFileDialog RT_RDS = new SaveFileDialog();
 		private SaveFileDialog Raw_RDS = new SaveFileDialog();
 
 		private int Run;
 		private bool Connected;
-		private bool usbtest;
+		private bool usbWasRemoved;
 		private bool PS_Log_Enabled, RT_Log_Enabled, Raw_Log_Enabled;
 		private bool PS_Log_File_Name_Changed, RT_Log_File_Name_Changed, Raw_Log_File_Name_Changed;
 		private string format = "yyyy-MM-dd HH:mm:ss  ";  // time stamp that starts each log line
@@ -1362,8 +1362,8 @@ namespace wTerm {
 			} catch {
 			}
 
-			if (w != null) {
-				w.Stop();
+			if (usbWatcher != null) {
+				usbWatcher.Stop();
 			}
 		}
 

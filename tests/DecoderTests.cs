@@ -166,7 +166,7 @@ namespace wTerm.Tests
 			Call("CloseSerialOnExit");
 			Assert.IsFalse(port.IsOpen);
 			port.PortName = OpenReceiver();
-			Set("usbtest", true);
+			Set("usbWasRemoved", true);
 			Click("tmrCheckComPorts_Tick");
 			Click("btnConnect_Click");
 			Send(PS0 + "\r\n" + PS1 + "\r\n");
@@ -178,7 +178,7 @@ namespace wTerm.Tests
 		public void UnpluggedReceiverStopsTheLogs()
 		{
 			Click("btnLogPS_Click");
-			Set("usbtest", true);
+			Set("usbWasRemoved", true);
 			Click("tmrCheckComPorts_Tick");
 			Assert.AreEqual("COM PORT: None ", Text("comPort"));
 			Assert.AreEqual("START LOG", Text("btnLogPS"));
