@@ -574,18 +574,18 @@ namespace wTerm {
 			// get MJD
 			byte A, M, D, H, X;
 			long Y;
-			int temp = UART_data[4];  // get high byte (mjd17b...mjd10b)
-			temp = temp << 8;
-			temp = temp | UART_data[5];
-			temp = temp >> 1;  // delete uart2,3
-			temp = temp | Convert.ToInt32((UART_data[3] & 3)) << 15;  // get mjd
-			temp = temp & 0x3ffff;
+			int mjd = UART_data[4];  // get high byte (mjd17b...mjd10b)
+			mjd = mjd << 8;
+			mjd = mjd | UART_data[5];
+			mjd = mjd >> 1;  // delete uart2,3
+			mjd = mjd | (UART_data[3] & 3) << 15;  // get mjd
+			mjd = mjd & 0x3ffff;
 
 			// get HH:MM and offset
 			X = UART_data[7];
 			X = (byte)(X & 31);
 			int offset = (X / 2);  // LTO
-			int OffSet = offset;
+			int abs_offset = offset;
 			switch ((UART_data[7] & 32) > 0) {
 				case true:
 					offset = offset * -1;  // local time offset is negative
@@ -610,16 +610,16 @@ namespace wTerm {
 				int minutes = H * 60 + M + ((UART_data[7] & 32) > 0 ? -30 : 30);
 				if (minutes < 0) {
 					minutes = minutes + 1440;
-					temp = temp - 1;
+					mjd = mjd - 1;
 				}
 				H = (byte)(minutes / 60);
 				M = (byte)(minutes % 60);
 			}
 
 			if (offset < 0) {
-				if (H >= 0 && H < OffSet) {
+				if (H >= 0 && H < abs_offset) {
 					H = (byte)(H + 24);
-					temp = temp - 1;
+					mjd = mjd - 1;
 				}
 				H = (byte)(H + offset);
 			} else {
@@ -629,7 +629,7 @@ namespace wTerm {
 			switch (H >= 24) {
 				case true:
 					H = (byte)(H - 24);
-					temp = temp + 1;
+					mjd = mjd + 1;
 					break;
 			}
 
@@ -644,8 +644,8 @@ namespace wTerm {
 			//   MJD conversion
 			//   see ftp://ssd.jpl.nasa.gov/pub/eph/planets/ioms/ExplSupplChap8.pdf
 			//
-			Y = temp * 10 + 24000005;
-			long C = temp + 2400000;
+			Y = mjd * 10 + 24000005;
+			long C = mjd + 2400000;
 			int F = Convert.ToInt16(Y - C * 10 + 5);
 			switch (F >= 10) {
 				case true:
