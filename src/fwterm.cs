@@ -586,10 +586,8 @@ namespace wTerm {
 			X = (byte)(X & 31);
 			int offset = (X / 2);  // LTO
 			int abs_offset = offset;
-			switch ((UART_data[7] & 32) > 0) {
-				case true:
-					offset = offset * -1;  // local time offset is negative
-					break;
+			if ((UART_data[7] & 32) > 0) {
+				offset = offset * -1;  // local time offset is negative
 			}
 
 			X = UART_data[7];
@@ -626,18 +624,14 @@ namespace wTerm {
 				H = (byte)(H + offset);
 			}
 
-			switch (H >= 24) {
-				case true:
-					H = (byte)(H - 24);
-					mjd = mjd + 1;
-					break;
+			if (H >= 24) {
+				H = (byte)(H - 24);
+				mjd = mjd + 1;
 			}
 
-			switch (Run == 1) {
-				case true:
-					TIME.Text = Convert.ToString(H) + ":" + M.ToString("00");
-					TIME.Text = TIME.Text + "  (" + offset.ToString("00") + ")";
-					break;
+			if (Run == 1) {
+				TIME.Text = Convert.ToString(H) + ":" + M.ToString("00");
+				TIME.Text = TIME.Text + "  (" + offset.ToString("00") + ")";
 			}
 
 			//
@@ -647,11 +641,9 @@ namespace wTerm {
 			Y = mjd * 10 + 24000005;
 			long C = mjd + 2400000;
 			int F = Convert.ToInt16(Y - C * 10 + 5);
-			switch (F >= 10) {
-				case true:
-					F = F - 10;
-					C = C + 1;
-					break;
+			if (F >= 10) {
+				F = F - 10;
+				C = C + 1;
 			}
 
 			long B = C + 68569;
@@ -665,10 +657,8 @@ namespace wTerm {
 			A = Convert.ToByte(A + 2 - 12 * B);
 			Y = 100 * (E - 49) + Y + B;
 
-			switch (Run == 1) {
-				case true:
-					DATE.Text = A.ToString("00") + "/" + D.ToString("00") + "/" + Y;
-					break;
+			if (Run == 1) {
+				DATE.Text = A.ToString("00") + "/" + D.ToString("00") + "/" + Y;
 			}
 		}
 
@@ -1200,15 +1190,12 @@ namespace wTerm {
 
 		private void btnRun_Click(object sender, System.EventArgs e)
 		{
-			switch (btnRun.Text == "RUN") {
-				case true:
-					Run = 1;
-					btnRun.Text = "PAUSE";
-					break;
-				default:
-					Run = 0;
-					btnRun.Text = "RUN";
-					break;
+			if (btnRun.Text == "RUN") {
+				Run = 1;
+				btnRun.Text = "PAUSE";
+			} else {
+				Run = 0;
+				btnRun.Text = "RUN";
 			}
 		}
 
@@ -1217,36 +1204,30 @@ namespace wTerm {
 			//
 			//   pressed on CONNECT - DISCONNECT button, toggles bewteen modes
 			//
-			switch (btnConnect.Text == "CONNECT") {
-				case true : // connect button pressed
-					//------------------> Connecting procedure    
-					ConnectPort();
-					break;
-				default:   // disconnect button pressed
-					//-------------------> Disconnecting procedure
-					mPort.Dispose();
-					mPort.DataReceived -= DataReceived;
-					timer1.Enabled = false;
-					GreenLED1.LedOff();
-					GreenLED2.LedOff();
-					GreenLED3.LedOff();
-					break;
+			if (btnConnect.Text == "CONNECT") { // connect button pressed
+				//------------------> Connecting procedure    
+				ConnectPort();
+			} else {   // disconnect button pressed
+				//-------------------> Disconnecting procedure
+				mPort.Dispose();
+				mPort.DataReceived -= DataReceived;
+				timer1.Enabled = false;
+				GreenLED1.LedOff();
+				GreenLED2.LedOff();
+				GreenLED3.LedOff();
 			}
 
-			switch (mPort.IsOpen) {
-				case true:
-					Connected = true;
-					Run = 1;
-					btnRun.Text = "PAUSE";
-					btnConnect.Text = "DISCONNECT";
-					mPort.DiscardInBuffer();
-					break;
-				default:
-					Connected = false;
-					Run = 0;
-					btnRun.Text = "RUN";
-					btnConnect.Text = "CONNECT";
-					break;
+			if (mPort.IsOpen) {
+				Connected = true;
+				Run = 1;
+				btnRun.Text = "PAUSE";
+				btnConnect.Text = "DISCONNECT";
+				mPort.DiscardInBuffer();
+			} else {
+				Connected = false;
+				Run = 0;
+				btnRun.Text = "RUN";
+				btnConnect.Text = "CONNECT";
 			}
 		}
 
