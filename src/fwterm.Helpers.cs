@@ -1,12 +1,12 @@
 namespace wTerm
 {
-	using global::System;
-	using global::System.Collections.Generic;
-	using global::System.IO.Ports;
-	using global::System.Linq;
-	using global::System.Management;
-	using global::System.Threading;
-	using global::System.Windows.Forms;
+	using System;
+	using System.Collections.Generic;
+	using System.IO.Ports;
+	using System.Linq;
+	using System.Management;
+	using System.Threading;
+	using System.Windows.Forms;
 
 	public partial class fwterm : Form
 	{
@@ -431,24 +431,21 @@ namespace wTerm
             string text = null;
             string[] portNames = SerialPort.GetPortNames();
 			bool flag;
-            if (Enumerable.Count<string>(Enumerable.Except<string>(PreviousPortNames, portNames)) <= 0)
+            if (PreviousPortNames.Except(portNames).Count() <= 0)
 			{
-                flag = (Enumerable.Count<string>(Enumerable.Except<string>(portNames, PreviousPortNames)) > 0);
+                flag = (portNames.Except(PreviousPortNames).Count() > 0);
 			}
 			else
 			{
 				flag = true;
 			}
-			bool flag2 = flag;
-			if (flag2)
+			if (flag)
 			{
 				portNames = OrderedPortNames();
-                IEnumerable<string> enumerable = Enumerable.Except<string>(SerialPort.GetPortNames(), PreviousPortNames);
-				Func<string, string> key = (string n) => n;
-                string text2 = Enumerable.LastOrDefault<string>(Enumerable.OrderBy<string, string>(enumerable, key));
+                string text2 = SerialPort.GetPortNames().Except(PreviousPortNames).OrderBy(n => n).LastOrDefault();
 				if (PortOpen)
 				{
-                    if (Enumerable.Contains<string>(portNames, CurrentSelection))
+                    if (portNames.Contains(CurrentSelection))
 					{
 						text = CurrentSelection;
 					}
@@ -458,20 +455,20 @@ namespace wTerm
 					}
 					else
 					{
-                        text = Enumerable.LastOrDefault<string>(portNames);
+                        text = portNames.LastOrDefault();
 					}
 				}
 				else if (!string.IsNullOrEmpty(text2))
 				{
 					text = text2;
 				}
-                else if (Enumerable.Contains<string>(portNames, CurrentSelection))
+                else if (portNames.Contains(CurrentSelection))
 				{
 					text = CurrentSelection;
 				}
 				else
 				{
-                    text = Enumerable.LastOrDefault<string>(portNames);
+                    text = portNames.LastOrDefault();
 				}
 			}
 			return text;
@@ -479,13 +476,13 @@ namespace wTerm
 
 		private string[] OrderedPortNames()
 		{
-            fwterm.PortSortKey sortKey = new fwterm.PortSortKey();
-            return Enumerable.ToArray<string>(Enumerable.OrderBy<string, int>(SerialPort.GetPortNames(), new Func<string, int>(sortKey.Number)));
+            PortSortKey sortKey = new PortSortKey();
+            return SerialPort.GetPortNames().OrderBy(sortKey.Number).ToArray();
 		}
 
         private void RefreshComPortList()
 		{
-            string text = RefreshComPortList(Enumerable.Cast<string>(this.comForm.cboPort.Items), this.comForm.cboPort.SelectedItem as string, this.mPort.IsOpen);
+            string text = RefreshComPortList(this.comForm.cboPort.Items.Cast<string>(), this.comForm.cboPort.SelectedItem as string, this.mPort.IsOpen);
 			if (!string.IsNullOrEmpty(text))
 			{
 				this.comForm.cboPort.Items.Clear();
@@ -518,16 +515,16 @@ namespace wTerm
 
 		public void AddRemoveUSBHandler()
 		{
-            System.Management.ManagementScope managementScope = new System.Management.ManagementScope("root\\CIMV2");
+            ManagementScope managementScope = new ManagementScope("root\\CIMV2");
 			managementScope.Options.EnablePrivileges = true;
 			try
 			{
-                System.Management.WqlEventQuery wqlEventQuery = new System.Management.WqlEventQuery();
+                WqlEventQuery wqlEventQuery = new WqlEventQuery();
 				wqlEventQuery.EventClassName = "__InstanceDeletionEvent";
 				wqlEventQuery.WithinInterval = new TimeSpan(0, 0, 1);
 				wqlEventQuery.Condition = "TargetInstance ISA 'Win32_SerialPort'";
-                this.usbWatcher = new System.Management.ManagementEventWatcher(managementScope, wqlEventQuery);
-				this.usbWatcher.EventArrived += new System.Management.EventArrivedEventHandler(USBRemoved);
+                this.usbWatcher = new ManagementEventWatcher(managementScope, wqlEventQuery);
+				this.usbWatcher.EventArrived += new EventArrivedEventHandler(USBRemoved);
                 this.usbWatcher.Start();
             }
 			catch (Exception ex)
@@ -540,14 +537,13 @@ namespace wTerm
             }
 		}
 
-        public void USBRemoved(object sender, System.Management.EventArrivedEventArgs e)
+        public void USBRemoved(object sender, EventArrivedEventArgs e)
 		{
 			usbWasRemoved = true;
-			MessageBox.Show("USB device is removed. ", "Connection Failed", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
+			MessageBox.Show("USB device is removed. ", "Connection Failed", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 			if (this.mPort.IsOpen)
 			{
-				Thread thread = new Thread(new ThreadStart(CloseSerialOnExit));
-                thread.Start();
+				new Thread(CloseSerialOnExit).Start();
             }
 		}
 
@@ -597,7 +593,7 @@ namespace wTerm
 			{
 				PS_RDS.Title = "Save PS log as";
 				PS_RDS.Filter = "Text files (*.txt)|*.txt|All files (*.*)|*.*";
-                if (PS_RDS.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+                if (PS_RDS.ShowDialog() == DialogResult.OK)
 				{
 					PS_Log_File_Name_Changed = true;
 					if (PS_RDS.FilterIndex == 1 && !PS_RDS.FileName.EndsWith(".txt"))
@@ -620,7 +616,7 @@ namespace wTerm
 			{
 				RT_RDS.Title = "Save RT log as";
 				RT_RDS.Filter = "Text files (*.txt)|*.txt|All files (*.*)|*.*";
-                if (RT_RDS.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+                if (RT_RDS.ShowDialog() == DialogResult.OK)
 				{
 					RT_Log_File_Name_Changed = true;
 					if (RT_RDS.FilterIndex == 1 && !RT_RDS.FileName.EndsWith(".txt"))
@@ -643,7 +639,7 @@ namespace wTerm
 			{
 				Raw_RDS.Title = "Save Raw RDS log as";
 				Raw_RDS.Filter = "Text files (*.txt)|*.txt|All files (*.*)|*.*";
-                if (Raw_RDS.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+                if (Raw_RDS.ShowDialog() == DialogResult.OK)
 				{
 					Raw_Log_File_Name_Changed = true;
 					if (Raw_RDS.FilterIndex == 1 && !Raw_RDS.FileName.EndsWith(".txt"))
