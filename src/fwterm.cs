@@ -781,7 +781,7 @@ namespace wTerm {
 			o[3] = UART_data[6];
 			o[4] = UART_data[7];
 
-            if (FilterThisGroup((group)) && Run == 1) {
+            if (FilterThisGroup(group) && Run == 1) {
 				if (ODA_count > 0) {
 					ODA.Text = ODA.Text + "\r\n";
 					RawRds.Text = RawRds.Text + "\r\n";
@@ -802,7 +802,7 @@ namespace wTerm {
 					z = z + 1;
 				}
 
-				RawRds.Text = RawRds.Text + ShowReceived_s.ToString();
+				RawRds.Text = RawRds.Text + ShowReceived_s;
 
                 if (++ODA_count > 16) {
 					ODA.Text = ODA.Text.Remove(0, ODA.Text.IndexOf('\n') + 1);
@@ -1265,8 +1265,7 @@ namespace wTerm {
 			AF_index = 1;
 			AF_count = 0;
 			tbAfCount.Text = "";
-			TextBox[] tb;
-			TextBox[] tempVar = new TextBox[] {
+			TextBox[] tb = new TextBox[] {
 				this.tbAF0,
 				this.tbAF1,
 				this.tbAF2,
@@ -1293,7 +1292,6 @@ namespace wTerm {
 				this.tbAF23,
 				this.tbAF24
 			};
-			tb = tempVar;
 			foreach (var f in tb) {
 				f.Text = "";
 			}
@@ -1326,7 +1324,6 @@ namespace wTerm {
 			}
 			// Raw RDS
 			RawRds.Text = "";
-			RawRds.Text = "";
 			PS_segments = 0;
 			RT_segments = 0;
 		}
@@ -1353,7 +1350,7 @@ namespace wTerm {
 			try {
 				mPort.DiscardInBuffer();
 			} catch (Exception ex) {
-				System.Windows.Forms.MessageBox.Show(ex.Message, "Warning", System.Windows.Forms.MessageBoxButtons.OKCancel, System.Windows.Forms.MessageBoxIcon.Warning);
+				MessageBox.Show(ex.Message, "Warning", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning);
 			} finally {
 				mPort.Dispose();
 			}
@@ -1361,7 +1358,7 @@ namespace wTerm {
 
 		private void NowClose(object sender, System.EventArgs e)
 		{
-			System.IO.Ports.SerialPort.GetPortNames();
+			SerialPort.GetPortNames();
 		}
 
 		private void fwterm_Shown(object sender, System.EventArgs e)
@@ -1409,8 +1406,8 @@ namespace wTerm {
 
 				SaveFileDialog SaveFile1 = new SaveFileDialog();
 				SaveFile1.Filter = "RDS files (*.txt)|*.txt|All files (*.*)|*.*";
-				if (SaveFile1.ShowDialog() == System.Windows.Forms.DialogResult.OK) {
-					if (SaveFile1.FilterIndex == 1 && SaveFile1.FileName.EndsWith(".txt") != true) {
+				if (SaveFile1.ShowDialog() == DialogResult.OK) {
+					if (SaveFile1.FilterIndex == 1 && !SaveFile1.FileName.EndsWith(".txt")) {
 						SaveFile1.FileName = SaveFile1.FileName + ".txt";
 					}
 					theWriter = new System.IO.StreamWriter(SaveFile1.FileName);
@@ -1424,7 +1421,7 @@ namespace wTerm {
 					theWriter.Close();
 				}
 			} catch (Exception) {
-				System.Windows.Forms.MessageBox.Show("Errors Saving to File.");
+				MessageBox.Show("Errors Saving to File.");
 			}
 		}
 
