@@ -13,36 +13,34 @@ namespace wTerm
 		{
 			WindowsApplication3.AboutBox aboutBox = new WindowsApplication3.AboutBox();
 			aboutBox.StartPosition = FormStartPosition.Manual;
-			Point location = base.Location;
-			aboutBox.Location = new Point(location.X + 200, location.Y + 100);
-			base.Refresh();
+			aboutBox.Location = new Point(this.Location.X + 200, this.Location.Y + 100);
+			this.Refresh();
 			aboutBox.BringToFront();
 			aboutBox.Show(this);
 			aboutBox.tech = "Please describe the problem.%0A%0A";
 			aboutBox.tech += "%0A%0AHere are some settings that might be useful during troubleshooting:%0A";
 			aboutBox.tech += "%0A******** Current Settings: ********";
-			aboutBox.tech += "%0ACOM PORT = " + this.mPort.PortName.ToString();
+			aboutBox.tech += "%0ACOM PORT = " + this.mPort.PortName;
 			aboutBox.tech += "%0ABaud Rate = " + this.mPort.BaudRate.ToString();
-			aboutBox.tech += "%0API = " + this.PI.Text.ToString();
-			aboutBox.tech += "%0ACall Letter = " + this.CallLetter.Text.ToString();
-			aboutBox.tech += "%0A PS = " + this.PS.Text.ToString();
-			aboutBox.tech += "%0APTY = " + this.PTY.Text.ToString();
-			aboutBox.tech += "%0ADI = " + this.DI.Text.ToString();
-			aboutBox.tech += "%0AMS = " + this.MS.Text.ToString();
-			aboutBox.tech += "%0ATP = " + this.TP.Text.ToString();
-			aboutBox.tech += "%0ATA = " + this.TA.Text.ToString();
-			aboutBox.tech += "%0APTYN = " + this.PTYN_Text.Text.ToString();
-			aboutBox.tech += "%0ART = " + this.Radiotext.Text.ToString();
-			aboutBox.tech += "%0ART+1 Type = " + this.RTPTag1_Type_Text.Text.ToString() + "%09RT+1 Text = " + this.RTPTag1_Text.Text.ToString();
-			aboutBox.tech += "%0ART+2 Type = " + this.RTPTag2_Type_Text.Text.ToString() + "%09RT+2 Text = " + this.RTPTag2_Text.Text.ToString();
-			aboutBox.tech += "%0ATIME = " + this.TIME.Text.ToString();
-			aboutBox.tech += "%0ADATE = " + this.DATE.Text.ToString();
+			aboutBox.tech += "%0API = " + this.PI.Text;
+			aboutBox.tech += "%0ACall Letter = " + this.CallLetter.Text;
+			aboutBox.tech += "%0A PS = " + this.PS.Text;
+			aboutBox.tech += "%0APTY = " + this.PTY.Text;
+			aboutBox.tech += "%0ADI = " + this.DI.Text;
+			aboutBox.tech += "%0AMS = " + this.MS.Text;
+			aboutBox.tech += "%0ATP = " + this.TP.Text;
+			aboutBox.tech += "%0ATA = " + this.TA.Text;
+			aboutBox.tech += "%0APTYN = " + this.PTYN_Text.Text;
+			aboutBox.tech += "%0ART = " + this.Radiotext.Text;
+			aboutBox.tech += "%0ART+1 Type = " + this.RTPTag1_Type_Text.Text + "%09RT+1 Text = " + this.RTPTag1_Text.Text;
+			aboutBox.tech += "%0ART+2 Type = " + this.RTPTag2_Type_Text.Text + "%09RT+2 Text = " + this.RTPTag2_Text.Text;
+			aboutBox.tech += "%0ATIME = " + this.TIME.Text;
+			aboutBox.tech += "%0ADATE = " + this.DATE.Text;
 			for (int i = 0; i < this.AF_count; i++)
 			{
-				aboutBox.tech += "%0A AF " + i.ToString() + " = " + this.af_array[i].ToString();
+				aboutBox.tech += "%0A AF " + i.ToString() + " = " + this.af_array[i];
 			}
-			OperatingSystem osVersion = Environment.OSVersion;
-			aboutBox.tech += "%0AOprating System: " + osVersion.ToString();
+			aboutBox.tech += "%0AOprating System: " + Environment.OSVersion;
 		}
 
 		private void comPortToolStripMenuItem_Click(object sender, EventArgs e)
@@ -68,7 +66,7 @@ namespace wTerm
 			if (this.comForm.ShowDialog() == DialogResult.OK)
 			{
 				this.BringToFront();
-				base.Activate();
+				this.Activate();
 			}
 			this.comPort.Text = "COM PORT: " + this.comForm.cboPort.Text;
 			this.baudRate.Text = "BAUD RATE: " + this.comForm.cboRate.Text;
@@ -83,7 +81,7 @@ namespace wTerm
 				{
 					this.comPort.Text = "COM PORT: " + this.mPort.PortName;
 					this.baudRate.Text = "BAUD RATE: " + this.mPort.BaudRate;
-					MessageBox.Show(ex.Message.ToString(), "Warning", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+					MessageBox.Show(ex.Message, "Warning", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 				}
 			}
 		}

@@ -101,7 +101,7 @@ namespace wTerm
 			case 41:
 				return "DATE=" + DATE.Text + "\r";
 			case 42:
-				return "COM Port=" + mPort.PortName.ToString() + "\r";
+				return "COM Port=" + mPort.PortName + "\r";
 			case 43:
 				return "Baud Rate=" + mPort.BaudRate.ToString() + "\r";
 			case 44:
