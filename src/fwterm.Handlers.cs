@@ -150,7 +150,6 @@ namespace wTerm
 				{
 					this.PS_temp[i] = 32;
 				}
-				this.PI.Text = "";
 				this.PI.Text = "    ";
 				this.CallLetter.Text = "    ";
 				this.PTY.Text = "             ";

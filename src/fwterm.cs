@@ -8,7 +8,7 @@ using System.Threading;
 using System.Windows.Forms;
 
 namespace wTerm {
-	public partial class fwterm : global::System.Windows.Forms.Form {
+	public partial class fwterm : Form {
 
 		#region Fields
 
