@@ -399,16 +399,7 @@ namespace wTerm
 										CallLetter.Text += string.Format("{0}", (char)(i + 71));
 									}
 									CallLetter.Text += string.Format("{0}", (char)(j + 65));
-									if (k == 0)
-									{
-										string text = CallLetter.Text;
-										if ((object)text == null)
-										{
-											text = "";
-										}
-										CallLetter.Text = text;
-									}
-									else
+									if (k != 0)
 									{
 										CallLetter.Text += string.Format("{0}", (char)(k + 64));
 									}
